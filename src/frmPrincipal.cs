@@ -697,11 +697,11 @@ namespace PocketPCMediaCombustivel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.Menu = this.mainMenu1;
             this.ClientSize = new System.Drawing.Size(240, 268);
             this.ControlBox = false;
             this.Controls.Add(this.tabControl1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Menu = this.mainMenu1;
             this.Name = "frmPrincipal";
             this.Text = "iGas";
             this.Load += new System.EventHandler(this.frmPrincipal_Load);
