@@ -51,9 +51,9 @@ namespace PocketPCMediaCombustivel
 			DataSet ds = InserirDAO.buscarTotal();
 			if (ds != null)
 			{
-				// Only the first row of the first table is read; when there are no rows, every
-				// data label stays blank.
-				if (ds.Tables[0].Rows.Count > 0)
+				// Only the first row of the first table is read; with no fill-up saved, SUM gives
+				// one row of NULLs and every data label stays blank.
+				if (ds.Tables[0].Rows.Count > 0 && !ds.Tables[0].Rows[0].IsNull("TotalGasto"))
 				{
 					lblValorDATA.Text = ds.Tables[0].Rows[0]["TotalGasto"].ToString();
 					lblTotalKMData.Text = ds.Tables[0].Rows[0]["TotalKM"].ToString();
