@@ -67,24 +67,21 @@ namespace System.Data.SqlServerCe
         }
 
         // The SQLite command with this command's parameters bound to it.
-        internal SqliteCommand Sqlite
+        internal SqliteCommand Bind()
         {
-            get
+            command.Parameters.Clear();
+            foreach (IDataParameter parameter in parameters)
             {
-                command.Parameters.Clear();
-                foreach (IDataParameter parameter in parameters)
-                {
-                    SqliteParameter sqlite = new SqliteParameter(parameter.ParameterName, parameter.DbType);
-                    sqlite.Value = parameter.Value;
-                    command.Parameters.Add(sqlite);
-                }
-                return command;
+                SqliteParameter sqlite = new SqliteParameter(parameter.ParameterName, parameter.DbType);
+                sqlite.Value = parameter.Value;
+                command.Parameters.Add(sqlite);
             }
+            return command;
         }
 
         public int ExecuteNonQuery()
         {
-            return Sqlite.ExecuteNonQuery();
+            return Bind().ExecuteNonQuery();
         }
     }
 
@@ -100,7 +97,7 @@ namespace System.Data.SqlServerCe
         // Opens a closed connection for the query and closes it again.
         public int Fill(DataSet dataSet)
         {
-            return new SqliteDataAdapter(selectCommand.Sqlite).Fill(dataSet);
+            return new SqliteDataAdapter(selectCommand.Bind()).Fill(dataSet);
         }
     }
 
