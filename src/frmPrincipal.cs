@@ -448,6 +448,7 @@ namespace PocketPCMediaCombustivel
             // 
             // cmbTipoCombustivel
             // 
+            this.cmbTipoCombustivel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTipoCombustivel.Location = new System.Drawing.Point(70, 172);
             this.cmbTipoCombustivel.Name = "cmbTipoCombustivel";
             this.cmbTipoCombustivel.Size = new System.Drawing.Size(161, 22);
@@ -583,6 +584,7 @@ namespace PocketPCMediaCombustivel
             // 
             // cmbUso
             // 
+            this.cmbUso.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbUso.Font = new System.Drawing.Font("Segoe Condensed", 9F, System.Drawing.FontStyle.Regular);
             this.cmbUso.Location = new System.Drawing.Point(70, 148);
             this.cmbUso.Name = "cmbUso";
