@@ -56,6 +56,25 @@ namespace PocketPCMediaCombustivel.Tests
         }
 
         [Fact]
+        public void UsoETipoComb_SoAceitamItensDaListaEGravarGrava()
+        {
+            frmPrincipal form = Abrir<frmPrincipal>();
+            Digitar(form, "txtValor", "200");
+            Digitar(form, "txtLitros", "40");
+            Campo<ComboBox>(form, "cmbUso").SelectedValue = "U";
+            Campo<ComboBox>(form, "cmbTipoCombustivel").SelectedValue = "Gasolina";
+
+            Digitar(form, "cmbUso", "Urb");
+            Digitar(form, "cmbTipoCombustivel", "Gas");
+            Assert.Equal("Urbano", Texto(form, "cmbUso"));
+            Assert.Equal("Gasolina", Texto(form, "cmbTipoCombustivel"));
+            Clicar(form, "cmbGravar");
+
+            DataRow novo = Registros().Rows[0];
+            Assert.Equal(new object[] { "U", "Gasolina" }, new[] { novo["TIPOUSO"], novo["TIPO_COMB"] });
+        }
+
+        [Fact]
         public void Gravar_SemLitrosValorEKmParc_AvisaENaoGrava()
         {
             frmPrincipal form = Abrir<frmPrincipal>();
