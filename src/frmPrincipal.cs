@@ -71,9 +71,7 @@ namespace PocketPCMediaCombustivel
         {
             CombustivelDTO combus;
 
-            if (txtLitros.Text.Length == 0 &&
-                txtValor.Text.Length == 0  &&
-                txtKmParcial.Text.Length == 0)
+            if (txtLitros.Text.Length == 0)
             {
                 MessageBox.Show("Favor digite a quantidade de litros!", "iGas");
                 txtLitros.Focus();

@@ -75,11 +75,14 @@ namespace PocketPCMediaCombustivel.Tests
         }
 
         [Fact]
-        public void Gravar_SemLitrosValorEKmParc_AvisaENaoGrava()
+        public void Gravar_SemLitros_AvisaENaoGrava()
         {
             frmPrincipal form = Abrir<frmPrincipal>();
 
             string aviso = Mensagem(() => Clicar(form, "cmbGravar"));
+            Assert.Equal("Favor digite a quantidade de litros!", aviso);
+            Digitar(form, "txtValor", "100");
+            aviso = Mensagem(() => Clicar(form, "cmbGravar"));
 
             Assert.Equal("Favor digite a quantidade de litros!", aviso);
             Assert.Equal(0, Registros().Rows.Count);
