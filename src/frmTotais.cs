@@ -61,8 +61,10 @@ namespace PocketPCMediaCombustivel
 					lblTotalLitrosData.Text = ds.Tables[0].Rows[0]["TotalLitros"].ToString();
 					DataSet data=InserirDAO.buscarDadosTop1("DATA_COMB");
 					// Counts the days from that DATA_COMB value up to now, as whole days computed
-					// by dateDiff.
+					// by dateDiff; a first fill-up less than a day ago counts as one day.
 					Double diffDate = dateDiff(System.DateTime.Now, Convert.ToDateTime(data.Tables[0].Rows[0]["DATA_COMB"].ToString()));
+					if (diffDate == 0)
+						diffDate = 1;
 					Double R = double.Parse(ds.Tables[0].Rows[0]["TotalGasto"].ToString()) / diffDate;
 					// Formats to two decimals: 300 spent over 60 days gives 5, which shows as
 					// 5.00.

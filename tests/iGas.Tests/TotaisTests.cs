@@ -24,6 +24,19 @@ namespace PocketPCMediaCombustivel.Tests
         }
 
         [Fact]
+        public void Totais_PrimeiroAbastecimentoHoje_ContaUmDia()
+        {
+            Gravar(DateTime.Now, "1000", "40", "50");
+            frmPrincipal form = Abrir<frmPrincipal>();
+
+            form.Menu.MenuItems[0].MenuItems[0].PerformClick();
+
+            frmTotais totais = Aberto<frmTotais>();
+            Assert.Equal("50.00", Texto(totais, "lblPorDiaData"));
+            Assert.Equal("1500", Texto(totais, "lblPorMesData"));
+        }
+
+        [Fact]
         public void Totais_SemAbastecimentos_DeixaOsValoresEmBranco()
         {
             frmPrincipal form = Abrir<frmPrincipal>();
