@@ -283,17 +283,24 @@ namespace PocketPCMediaCombustivel
 
         private void txtKmTotal_LostFocus(object sender, EventArgs e)
         {
-            //busca o úlimo registro e atualiza o campo KmParcial
+            //busca o registro anterior (o último, ou ao alterar o que vem antes do alterado) e atualiza o campo KmParcial
             if (txtKmTotal.Text.Length != 0)
             {
                 System.Data.DataSet dataSet = InserirDAO.buscarDadosTop1("DATA_COMB DESC");
                 if (dataSet != null)
                 {
-                    if (dataSet.Tables[0].Rows.Count > 0)
+                    int anterior = 0;
+                    if (TpAcao == TipoAcao.Alterar)
+                    {
+                        while (dataSet.Tables[0].Rows[anterior]["CH_COMB"].ToString() != lblId.Text)
+                            anterior++;
+                        anterior++;
+                    }
+                    if (dataSet.Tables[0].Rows.Count > anterior)
                     {
                         double kmAnterior;
                         double kmTotalDigitado;
-                        kmAnterior = double.Parse(dataSet.Tables[0].Rows[0]["KMTOTAL_COMB"].ToString());
+                        kmAnterior = double.Parse(dataSet.Tables[0].Rows[anterior]["KMTOTAL_COMB"].ToString());
                         kmTotalDigitado = double.Parse(txtKmTotal.Text);
                         txtKmParcial.Text = Convert.ToString(kmTotalDigitado - kmAnterior);
                     }

@@ -91,6 +91,7 @@ namespace PocketPCMediaCombustivel.Tests
         [Fact]
         public void Historico_CarregaOAbastecimentoEGravarAltera()
         {
+            Gravar(DateTime.Today.AddDays(-3), "600", "40", "200");
             Gravar(DateTime.Today.AddDays(-2), "1000", "40", "200");
             Gravar(DateTime.Today.AddDays(-1), "1400", "30", "150");
             frmPrincipal form = Abrir<frmPrincipal>();
@@ -104,11 +105,13 @@ namespace PocketPCMediaCombustivel.Tests
             Assert.Equal(0, abas.SelectedIndex);
             Assert.Equal("1000", Texto(form, "txtKmTotal"));
             Assert.Equal("200", Texto(form, "txtValor"));
+            Evento(Campo<TextBox>(form, "txtKmTotal"), "OnLostFocus");
+            Assert.Equal("400", Texto(form, "txtKmParcial"));
             Digitar(form, "txtLocal", "Outro posto");
             Clicar(form, "cmbGravar");
 
             DataTable registros = Registros();
-            Assert.Equal(2, registros.Rows.Count);
+            Assert.Equal(3, registros.Rows.Count);
             Assert.Equal("Outro posto", registros.Rows[1]["LOCAL_COMBO"]);
             Assert.Equal("Posto", registros.Rows[0]["LOCAL_COMBO"]);
         }
