@@ -247,7 +247,8 @@ namespace PocketPCMediaCombustivel
         //mostra os dados do datagrid nos campos
         private void mostrarDadosCampos()
         {
-            if (!String.IsNullOrEmpty(dtGrid[dtGrid.CurrentCell.RowNumber, 0].ToString()))
+            if (dtGrid.CurrentCell.RowNumber < ((System.Data.DataTable)dtGrid.DataSource).Rows.Count &&
+                !String.IsNullOrEmpty(dtGrid[dtGrid.CurrentCell.RowNumber, 0].ToString()))
             {
                 lblId.Text = dtGrid[dtGrid.CurrentCell.RowNumber, 0].ToString();
                 dtData.Value = Convert.ToDateTime(dtGrid[dtGrid.CurrentCell.RowNumber, 1].ToString());
