@@ -45,6 +45,9 @@ namespace PocketPCMediaCombustivel
         }
         private void txtLitros_LostFocus(object sender, EventArgs e)
         {
+            //Sem valor, sem litros ou com zero litros não há o que calcular
+            if (txtValor.Text.Length == 0 || txtLitros.Text.Length == 0 || decimal.Parse(txtLitros.Text) == 0)
+                return;
             //Pegar os valores
             decimal valorTotal, valorLitros,valorPLitro = 0;
             valorTotal = decimal.Parse(txtValor.Text);
@@ -55,6 +58,8 @@ namespace PocketPCMediaCombustivel
             txtPrecoPorLitro.Text = valorPLitro.ToString();
 
             //Pegar os km do parcial
+            if (txtKmParcial.Text.Length == 0)
+                return;
             decimal horaParcial,valorMedia = 0;
             horaParcial = decimal.Parse(txtKmParcial.Text);
             //Calcular a media
@@ -107,6 +112,7 @@ namespace PocketPCMediaCombustivel
             txtKmTotal.Text = "";
             txtKmParcial.Text = "";
             cmbGravar.Text = "Gravar";
+            cmbGravar.Enabled = true;
             TpAcao = TipoAcao.Inserir;
         }
 
