@@ -60,10 +60,10 @@ namespace PocketPCMediaCombustivel
             //Pegar os km do parcial
             if (txtKmParcial.Text.Length == 0)
                 return;
-            decimal horaParcial,valorMedia = 0;
-            horaParcial = decimal.Parse(txtKmParcial.Text);
+            decimal kmParcial,valorMedia = 0;
+            kmParcial = decimal.Parse(txtKmParcial.Text);
             //Calcular a media
-            valorMedia = horaParcial / valorLitros;
+            valorMedia = kmParcial / valorLitros;
             txtMediaKmPorLitro.Text = valorMedia.ToString();
             
         }
