@@ -65,10 +65,10 @@ namespace PocketPCMediaCombustivel
 					Double diffDate = dateDiff(System.DateTime.Now, Convert.ToDateTime(data.Tables[0].Rows[0]["DATA_COMB"].ToString()));
 					if (diffDate == 0)
 						diffDate = 1;
-					Double R = double.Parse(ds.Tables[0].Rows[0]["TotalGasto"].ToString()) / diffDate;
+					Double gastoPorDia = double.Parse(ds.Tables[0].Rows[0]["TotalGasto"].ToString()) / diffDate;
 					// Formats to two decimals: 300 spent over 60 days gives 5, which shows as
 					// 5.00.
-					lblPorDiaData.Text = Convert.ToString(R.ToString("###.00"));
+					lblPorDiaData.Text = gastoPorDia.ToString("###.00");
 					// Month and year parse the rounded daily text, so the daily label must be
 					// filled first; at 5.00 a day they show 150 and 1825.
 					lblPorMesData.Text = Convert.ToString(double.Parse(lblPorDiaData.Text) * 30);
@@ -78,13 +78,9 @@ namespace PocketPCMediaCombustivel
 		}
 		public double dateDiff(DateTime date1, DateTime date2)
 		{
-			double returnDateDiff;
-
 			// TimeSpan.Days keeps only whole days and drops the rest, so 2 days 23 hours counts as
 			// 2; the result is negative when date2 is later than date1.
-			returnDateDiff = Convert.ToDouble((date1 - date2).Days);
-
-			return returnDateDiff;
+			return (date1 - date2).Days;
 		}
 
 		private void cmdSair_Click(object sender, EventArgs e)
