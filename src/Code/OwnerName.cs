@@ -17,13 +17,13 @@ namespace PocketPCMediaCombustivel.Code
         {
             int BUFFER_SIZE = 256;
             uint hKey = 0;
-            uint KEY_READ = 0;
+            uint valueType = 0;
             long ret;
 
             byte[] Buffer = new byte[BUFFER_SIZE];
 
             ret = RegOpenKeyEx(HKEY_CURRENT_USER, @"\ControlPanel\Owner", 0, 0, ref hKey);
-            ret = RegQueryValueEx(hKey, "Owner", 0, ref KEY_READ, Buffer, ref BUFFER_SIZE);
+            ret = RegQueryValueEx(hKey, "Owner", 0, ref valueType, Buffer, ref BUFFER_SIZE);
             ret = RegCloseKey(hKey);
 
             return System.Text.Encoding.Unicode.GetString(Buffer,0,72).TrimEnd(new char [1]);
