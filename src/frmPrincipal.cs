@@ -209,11 +209,11 @@ namespace PocketPCMediaCombustivel
                     #region Calcula preço por litro
                     decimal valor;
                     decimal litro;
-                    decimal ptLitro;
+                    decimal precoPorLitro;
                     valor = decimal.Parse(txtValor.Text);
                     litro = decimal.Parse(txtLitros.Text);
-                    ptLitro = valor / litro;
-                    txtPrecoPorLitro.Text = ptLitro.ToString();
+                    precoPorLitro = valor / litro;
+                    txtPrecoPorLitro.Text = precoPorLitro.ToString();
                     #endregion
 
                     #region Calcula km por litro rodado
